@@ -1,0 +1,11 @@
+namespace RFSwitch
+{
+    internal enum ErrorTags
+    {
+        NoError,
+        OutOfRangeError,
+        NonNumericError,
+        ResolutionTooFineError,
+        ResolutionOffLimitError,
+    };
+}

@@ -1,0 +1,12 @@
+namespace WelvaNia
+{
+    /* Public use enumerations */
+
+    public enum OnOffState
+    {
+        Off,
+        On,
+        Indeterminate,
+        TooFast,
+    };
+}
