@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace WelvaNia
 {
-    partial class NewRFSynthUI
+    partial class FormRFSwitch
     {
         /// <summary>
         /// Required designer variable.

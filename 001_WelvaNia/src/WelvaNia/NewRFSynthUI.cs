@@ -11,13 +11,14 @@ using IPAddressControlLib;
 
 namespace WelvaNia
 {
-	public partial class NewRFSynthUI : System.Windows.Forms.Form
+	public partial class FormRFSwitch : System.Windows.Forms.Form
 	{
 		private string progTitle = "Lab Brick RF Switch";
 		public static FenriRix.Teldenex TeldenexDevice;
+		public static bool isInitializedFromDevice;
 		private bool invalidBankMessageShown = false;
 
-		public NewRFSynthUI()
+		public FormRFSwitch()
 		{
 			// The InitializeComponent() call is required for Windows Forms designer support.
 			InitializeComponent();
