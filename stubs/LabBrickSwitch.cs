@@ -89,7 +89,7 @@ namespace LabBrick
 
         public void SaveIPSettings()
         {
-            Store("dhcp", UseDHCP.ToString(), "ip", Dotted(IPAddress), "mask", Dotted(IPMask), "gateway", Dotted(IPGateway));
+            Store("dhcp", UseDHCP.ToString().ToLower(), "ip", Dotted(IPAddress), "mask", Dotted(IPMask), "gateway", Dotted(IPGateway));
             Say("IP settings saved");
         }
 

@@ -19,6 +19,7 @@ public class FormRFSwitchTests : IDisposable
     readonly string file = Path.GetTempFileName();
     readonly TextWriter console = Console.Out;
     readonly StringWriter sent = new StringWriter();
+    readonly List<string> warnings = new List<string>();
 
     public FormRFSwitchTests()
     {
@@ -32,8 +33,6 @@ public class FormRFSwitchTests : IDisposable
         Console.SetOut(console);
         File.Delete(file);
     }
-
-    readonly List<string> warnings = new List<string>();
 
     void RunProgram(Action<FormRFSwitch> use)
     {
