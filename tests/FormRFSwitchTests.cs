@@ -78,10 +78,11 @@ public class FormRFSwitchTests : IDisposable
     [Fact]
     public void EachSlaveSwitchShowsItsPortsAndSelectedPort()
     {
+        File.WriteAllText(file, Settings.Replace("ports = 2 4 8 0 0", "ports = 2 4 8 0 5")); // a five-port switch gets the eight-button row
         RunProgram(form =>
         {
-            int[] shown = Enumerable.Range(1, 3).Select(sw => Enumerable.Range(1, 8).Count(port => Find<RadioButton>(form, "S" + sw + "RF" + port).Visible)).ToArray();
-            Assert.Equal(new[] { 2, 4, 8 }, shown);
+            int[] shown = Enumerable.Range(1, 5).Select(sw => Enumerable.Range(1, 8).Count(port => Find<RadioButton>(form, "S" + sw + "RF" + port).Visible)).ToArray();
+            Assert.Equal(new[] { 2, 4, 8, 0, 8 }, shown);
             Assert.All(Find<Panel>(form, "panel4").Controls.Cast<Control>(), ctrl => Assert.False(ctrl.Visible));
             Assert.False(Find<Label>(form, "SW4lbl").Visible);
             Assert.True(Find<RadioButton>(form, "S1RF2").Checked && Find<RadioButton>(form, "S2RF3").Checked && Find<RadioButton>(form, "S3RF8").Checked);

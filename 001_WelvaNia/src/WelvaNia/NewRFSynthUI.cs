@@ -176,7 +176,7 @@ namespace WelvaNia
 				S1RF3.Visible = true;
 				S1RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[0] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[0] > 4)
 			{
 				S1RF1.Visible = true;
 				S1RF2.Visible = true;
@@ -200,7 +200,7 @@ namespace WelvaNia
 				S2RF3.Visible = true;
 				S2RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[1] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[1] > 4)
 			{
 				S2RF1.Visible = true;
 				S2RF2.Visible = true;
@@ -224,7 +224,7 @@ namespace WelvaNia
 				S3RF3.Visible = true;
 				S3RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[2] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[2] > 4)
 			{
 				S3RF1.Visible = true;
 				S3RF2.Visible = true;
@@ -248,7 +248,7 @@ namespace WelvaNia
 				S4RF3.Visible = true;
 				S4RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[3] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[3] > 4)
 			{
 				S4RF1.Visible = true;
 				S4RF2.Visible = true;
@@ -272,7 +272,7 @@ namespace WelvaNia
 				S5RF3.Visible = true;
 				S5RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[4] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[4] > 4)
 			{
 				S5RF1.Visible = true;
 				S5RF2.Visible = true;
@@ -296,7 +296,7 @@ namespace WelvaNia
 				S6RF3.Visible = true;
 				S6RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[5] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[5] > 4)
 			{
 				S6RF1.Visible = true;
 				S6RF2.Visible = true;
@@ -320,7 +320,7 @@ namespace WelvaNia
 				S7RF3.Visible = true;
 				S7RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[6] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[6] > 4)
 			{
 				S7RF1.Visible = true;
 				S7RF2.Visible = true;
@@ -344,7 +344,7 @@ namespace WelvaNia
 				S8RF3.Visible = true;
 				S8RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[7] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[7] > 4)
 			{
 				S8RF1.Visible = true;
 				S8RF2.Visible = true;
@@ -368,7 +368,7 @@ namespace WelvaNia
 				S9RF3.Visible = true;
 				S9RF4.Visible = true;
 			}
-			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[8] > 5)
+			else if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[8] > 4)
 			{
 				S9RF1.Visible = true;
 				S9RF2.Visible = true;
