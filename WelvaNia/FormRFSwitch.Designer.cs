@@ -1434,7 +1434,7 @@ namespace WelvaNia
 			this.S1RF1.TabStop = true;
 			this.S1RF1.Text = "RFC->RF1";
 			this.S1RF1.UseVisualStyleBackColor = true;
-			this.S1RF1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+			this.S1RF1.CheckedChanged += new System.EventHandler(this.S1RF1_CheckedChanged);
 			// 
 			// SW6lbl
 			// 
@@ -1495,7 +1495,7 @@ namespace WelvaNia
 			this.SW1lbl.Size = new System.Drawing.Size(94, 20);
 			this.SW1lbl.TabIndex = 0;
 			this.SW1lbl.Text = "Switch-1(SW1)";
-			this.SW1lbl.Click += new System.EventHandler(this.label10_Click);
+			this.SW1lbl.Click += new System.EventHandler(this.SW1lbl_Click);
 			// 
 			// Networktab
 			// 
@@ -1762,7 +1762,7 @@ namespace WelvaNia
 			this.sslblpbversion.Size = new System.Drawing.Size(74, 19);
 			this.sslblpbversion.Text = "GUI Version:";
 			// 
-			// NewRFSynthUI
+			// FormRFSwitch
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1772,11 +1772,11 @@ namespace WelvaNia
 			this.Controls.Add(this.picTeldenex);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
-			this.Name = "NewRFSynthUI";
+			this.Name = "FormRFSwitch";
 			this.RightToLeftLayout = true;
 			this.Text = "Lab Brick RF Switch";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NewRFSynthUI_FormClosing);
-			this.Load += new System.EventHandler(this.NewRFSynthUI_Load_1);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormRFSwitch_FormClosing);
+			this.Load += new System.EventHandler(this.FormRFSwitch_Load_1);
 			((System.ComponentModel.ISupportInitialize)(this.picTeldenex)).EndInit();
 			this.MainRFTab.ResumeLayout(false);
 			this.Maintab.ResumeLayout(false);

@@ -26,7 +26,7 @@ namespace WelvaNia
 			InitializeFromDevice();
 		}
 
-        private void label10_Click(object sender, EventArgs e)
+        private void SW1lbl_Click(object sender, EventArgs e)
         {
 
         }
@@ -36,7 +36,7 @@ namespace WelvaNia
 
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void S1RF1_CheckedChanged(object sender, EventArgs e)
         {
 			if( FormRFSwitch.TeldenexDevice == null ) return;
 			if( S1RF1.Checked && FormRFSwitch.isInitializedFromDevice) 
@@ -1685,7 +1685,7 @@ namespace WelvaNia
 			}
 		}
 
-		private void NewRFSynthUI_Load(object sender, EventArgs e)
+		private void FormRFSwitch_Load(object sender, EventArgs e)
         {
 
         }
@@ -1695,12 +1695,12 @@ namespace WelvaNia
 			FormRFSwitch.TeldenexDevice.SaveSettings();
 		}
 
-        private void NewRFSynthUI_Load_1(object sender, EventArgs e)
+        private void FormRFSwitch_Load_1(object sender, EventArgs e)
         {
 
         }
 
-		private void NewRFSynthUI_FormClosing(object sender,
+		private void FormRFSwitch_FormClosing(object sender,
 		   FormClosingEventArgs e)
 		{
 			if (e.CloseReason == CloseReason.UserClosing)
