@@ -67,8 +67,8 @@ namespace WelvaNia
 		{
             string model = FormRFSwitch.TeldenexDevice.TeldenexState.RFDevParameters.VnxModel;
 			this.Text = this.progTitle + " - " + model;
-			this.sslblDevice1.Text =  "SW Version: " + FormRFSwitch.TeldenexDevice.TeldenexState.RFDevParameters.VnxSwversion.ToString() + 
-									  " | Serial Number: " + FormRFSwitch.TeldenexDevice.TeldenexState.RFDevParameters.VnxSerialNumber.ToString();
+			this.sslblDevice1.Text =  "SW Version: " + FormRFSwitch.TeldenexDevice.TeldenexState.RFDevParameters.VnxSwversion + 
+									  " | Serial Number: " + FormRFSwitch.TeldenexDevice.TeldenexState.RFDevParameters.VnxSerialNumber;
 
             string strFileVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			this.sslblpbversion.Text = "GUI Version:" + strFileVersion;
@@ -381,8 +381,7 @@ namespace WelvaNia
 			}
 
 
-			int spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[0];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[0])
 			{
 				case 1:
 					S1RF1.Checked = true;
@@ -411,8 +410,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[1];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[1])
 			{
 				case 1:
 					S2RF1.Checked = true;
@@ -441,8 +439,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[2];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[2])
 			{
 				case 1:
 					S3RF1.Checked = true;
@@ -471,8 +468,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[3];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[3])
 			{
 				case 1:
 					S4RF1.Checked = true;
@@ -500,8 +496,7 @@ namespace WelvaNia
 					break;
 			}
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[4];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[4])
 			{
 				case 1:
 					S5RF1.Checked = true;
@@ -530,8 +525,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[5];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[5])
 			{
 				case 1:
 					S6RF1.Checked = true;
@@ -560,8 +554,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[6];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[6])
 			{
 				case 1:
 					S7RF1.Checked = true;
@@ -590,8 +583,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[7];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[7])
 			{
 				case 1:
 					S8RF1.Checked = true;
@@ -620,8 +612,7 @@ namespace WelvaNia
 			}
 
 
-			spVal2 = FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[8];
-			switch (spVal2)
+			switch (FormRFSwitch.TeldenexDevice.TeldenexState.SwitchPatternSelection_8024PT[8])
 			{
 				case 1:
 					S9RF1.Checked = true;
@@ -921,39 +912,36 @@ namespace WelvaNia
 					FormRFSwitch.TeldenexDevice.SetDHCPMode(false);
 				
 					Byte[] ipaddre = ipaddr.GetAddressBytes();
-					UInt32 IPVal = 0;
-					IPVal = (UInt32)ipaddre[0];
+					UInt32 IPVal = ipaddre[0];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[1];
+					IPVal |= ipaddre[1];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[2];
+					IPVal |= ipaddre[2];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[3];
+					IPVal |= ipaddre[3];
 					FormRFSwitch.TeldenexDevice.SetIPAddress(IPVal);
 
 
 					ipaddre = mask.GetAddressBytes();
-					IPVal = 0;
 
-					IPVal = (UInt32)ipaddre[0];
+					IPVal = ipaddre[0];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[1];
+					IPVal |= ipaddre[1];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[2];
+					IPVal |= ipaddre[2];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[3];
+					IPVal |= ipaddre[3];
 					FormRFSwitch.TeldenexDevice.SetIPMask(IPVal);
 
 					ipaddre = gateway.GetAddressBytes();
-					IPVal = 0;
 
-					IPVal = (UInt32)ipaddre[0];
+					IPVal = ipaddre[0];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[1];
+					IPVal |= ipaddre[1];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[2];
+					IPVal |= ipaddre[2];
 					IPVal <<= 8;
-					IPVal |= (UInt32)ipaddre[3];
+					IPVal |= ipaddre[3];
 					FormRFSwitch.TeldenexDevice.SetIPGateway(IPVal);
 				}
 			}
