@@ -5,9 +5,9 @@ namespace FenriRix
     public class TeldenexChangedEventArgs : EventArgs
     {
         public TeldenexState TeldenexState;
-        public TeldenexChangedEventArgs(TeldenexState ws)
+        public TeldenexChangedEventArgs(TeldenexState state)
         {
-            TeldenexState = ws;
+            TeldenexState = state;
         }
     }
 

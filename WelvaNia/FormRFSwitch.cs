@@ -73,12 +73,12 @@ namespace WelvaNia
             string strFileVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 			this.sslblpbversion.Text = "GUI Version:" + strFileVersion;
 
-			List<int> spVal = new List<int>();
+			List<int> absentSwitches = new List<int>();
 			for (int i = 0; i < 9; i++)
 			{
 				if (FormRFSwitch.TeldenexDevice.TeldenexState.Slaveports_8024PT[i] == 0)
 				{
-					spVal.Add(i);
+					absentSwitches.Add(i);
 				}
 			}
 
@@ -641,7 +641,7 @@ namespace WelvaNia
 			}
 
 
-			foreach (int v in spVal)
+			foreach (int v in absentSwitches)
 			{
 				switch (v)
 				{
@@ -833,60 +833,60 @@ namespace WelvaNia
 			if (FormRFSwitch.TeldenexDevice.TeldenexState.HasEthernet)
 			{
 				UInt64 Maddr = FormRFSwitch.TeldenexDevice.TeldenexState.RFDevParameters.MAC_Address;
-				Byte[] Mac_Bytes = new Byte[6];
+				Byte[] addressBytes = new Byte[6];
 				
-				Mac_Bytes[5] = (byte)(Maddr & 0xFF);
+				addressBytes[5] = (byte)(Maddr & 0xFF);
 				Maddr >>= 8;
-				Mac_Bytes[4] = (byte)(Maddr & 0xFF);
+				addressBytes[4] = (byte)(Maddr & 0xFF);
 				Maddr >>= 8;
-				Mac_Bytes[3] = (byte)(Maddr & 0xFF);
+				addressBytes[3] = (byte)(Maddr & 0xFF);
 				Maddr >>= 8;
-				Mac_Bytes[2] = (byte)(Maddr & 0xFF);
+				addressBytes[2] = (byte)(Maddr & 0xFF);
 				Maddr >>= 8;
-				Mac_Bytes[1] = (byte)(Maddr & 0xFF);
+				addressBytes[1] = (byte)(Maddr & 0xFF);
 				Maddr >>= 8;
-				Mac_Bytes[0] = (byte)(Maddr & 0xFF);
+				addressBytes[0] = (byte)(Maddr & 0xFF);
 
-				label12.Text = Mac_Bytes[0].ToString("X2") + ":" + 
-							   Mac_Bytes[1].ToString("X2") + ":" + 
-							   Mac_Bytes[2].ToString("X2") + ":" + 
-							   Mac_Bytes[3].ToString("X2") + ":" + 
-							   Mac_Bytes[4].ToString("X2") + ":" + 
-							   Mac_Bytes[5].ToString("X2");
+				label12.Text = addressBytes[0].ToString("X2") + ":" + 
+							   addressBytes[1].ToString("X2") + ":" + 
+							   addressBytes[2].ToString("X2") + ":" + 
+							   addressBytes[3].ToString("X2") + ":" + 
+							   addressBytes[4].ToString("X2") + ":" + 
+							   addressBytes[5].ToString("X2");
 				
 
-				UInt32 Ipaddr = (UInt32)(FormRFSwitch.TeldenexDevice.TeldenexState.IP_Address);
+				UInt32 address = (UInt32)(FormRFSwitch.TeldenexDevice.TeldenexState.IP_Address);
 				
-				Mac_Bytes[3] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[2] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[1] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[0] = (byte)(Ipaddr & 0xFF);
-				ipaddr.SetAddressBytes(Mac_Bytes);
+				addressBytes[3] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[2] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[1] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[0] = (byte)(address & 0xFF);
+				ipaddr.SetAddressBytes(addressBytes);
 
-				Ipaddr = (UInt32)(FormRFSwitch.TeldenexDevice.TeldenexState.IP_Subnetmask);
+				address = (UInt32)(FormRFSwitch.TeldenexDevice.TeldenexState.IP_Subnetmask);
 
-				Mac_Bytes[3] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[2] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[1] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[0] = (byte)(Ipaddr & 0xFF);
-				mask.SetAddressBytes(Mac_Bytes);
+				addressBytes[3] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[2] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[1] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[0] = (byte)(address & 0xFF);
+				mask.SetAddressBytes(addressBytes);
 
-				Ipaddr = (UInt32)(FormRFSwitch.TeldenexDevice.TeldenexState.IP_Gateway);
+				address = (UInt32)(FormRFSwitch.TeldenexDevice.TeldenexState.IP_Gateway);
 
-				Mac_Bytes[3] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[2] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[1] = (byte)(Ipaddr & 0xFF);
-				Ipaddr >>= 8;
-				Mac_Bytes[0] = (byte)(Ipaddr & 0xFF);
-				gateway.SetAddressBytes(Mac_Bytes);
+				addressBytes[3] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[2] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[1] = (byte)(address & 0xFF);
+				address >>= 8;
+				addressBytes[0] = (byte)(address & 0xFF);
+				gateway.SetAddressBytes(addressBytes);
 
 				if (FormRFSwitch.TeldenexDevice.TeldenexState.UseDHCP)
                 {
@@ -911,37 +911,37 @@ namespace WelvaNia
 				{
 					FormRFSwitch.TeldenexDevice.SetDHCPMode(false);
 				
-					Byte[] ipaddre = ipaddr.GetAddressBytes();
-					UInt32 IPVal = ipaddre[0];
+					Byte[] addressBytes = ipaddr.GetAddressBytes();
+					UInt32 IPVal = addressBytes[0];
 					IPVal <<= 8;
-					IPVal |= ipaddre[1];
+					IPVal |= addressBytes[1];
 					IPVal <<= 8;
-					IPVal |= ipaddre[2];
+					IPVal |= addressBytes[2];
 					IPVal <<= 8;
-					IPVal |= ipaddre[3];
+					IPVal |= addressBytes[3];
 					FormRFSwitch.TeldenexDevice.SetIPAddress(IPVal);
 
 
-					ipaddre = mask.GetAddressBytes();
+					addressBytes = mask.GetAddressBytes();
 
-					IPVal = ipaddre[0];
+					IPVal = addressBytes[0];
 					IPVal <<= 8;
-					IPVal |= ipaddre[1];
+					IPVal |= addressBytes[1];
 					IPVal <<= 8;
-					IPVal |= ipaddre[2];
+					IPVal |= addressBytes[2];
 					IPVal <<= 8;
-					IPVal |= ipaddre[3];
+					IPVal |= addressBytes[3];
 					FormRFSwitch.TeldenexDevice.SetIPMask(IPVal);
 
-					ipaddre = gateway.GetAddressBytes();
+					addressBytes = gateway.GetAddressBytes();
 
-					IPVal = ipaddre[0];
+					IPVal = addressBytes[0];
 					IPVal <<= 8;
-					IPVal |= ipaddre[1];
+					IPVal |= addressBytes[1];
 					IPVal <<= 8;
-					IPVal |= ipaddre[2];
+					IPVal |= addressBytes[2];
 					IPVal <<= 8;
-					IPVal |= ipaddre[3];
+					IPVal |= addressBytes[3];
 					FormRFSwitch.TeldenexDevice.SetIPGateway(IPVal);
 				}
 			}
